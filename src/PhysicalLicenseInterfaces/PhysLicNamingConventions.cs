@@ -1,3 +1,5 @@
+using System;
+
 namespace Agilent.SA.PhysicalLicenseInterfaces
 {
     /// <summary>
@@ -37,12 +39,7 @@ namespace Agilent.SA.PhysicalLicenseInterfaces
 
         private static GenerationEntry[] Set(params string[] generations)
         {
-            var entries = new GenerationEntry[generations.Length];
-            for (int i = 0; i < generations.Length; i++)
-            {
-                entries[i] = new GenerationEntry(generations[i]);
-            }
-            return entries;
+            return Array.ConvertAll(generations, generation => new GenerationEntry(generation));
         }
     }
 }
