@@ -14,7 +14,7 @@ namespace Agilent.SA.PhysicalLicenses
         /// </summary>
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9065";
+            const string appModel = "9065";
             // Every level here has a second argument of 0, unlike factories that list one- or
             // two-argument entries, so no level differs from another in that value.
             EnhancementInfo enhInfo = new EnhancementInfo(
@@ -28,24 +28,24 @@ namespace Agilent.SA.PhysicalLicenses
                     new EnhancementLevelEntry("E",0,null,null),
                 });
 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "2", "SequenceAnalyzer Application MS", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "SequenceAnalyzer Application MS", "1.000", enhInfo);
 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "1", "SequenceAnalyzer Application BTS", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "1", "SequenceAnalyzer Application BTS", "1.000", enhInfo);
 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "3", "SequenceAnalyzer Application ZigBee", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "3", "SequenceAnalyzer Application ZigBee", "1.000", enhInfo);
 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "4", "SequenceAnalyzer Application Z-Wave", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "4", "SequenceAnalyzer Application Z-Wave", "1.000", enhInfo);
 
             // Only the Switched MIMO option passes an explicit generation set, so it is the only
             // entry here restricted to GenerationStdBCSet.
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "S", "SequenceAnalyzer Application Switched MIMO", "1.000",
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "S", "SequenceAnalyzer Application Switched MIMO", "1.000",
                 enhInfo, PhysLicNamingConventions.GenerationStdBCSet);
 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "U", "SequenceAnalyzer Application MS - Internal Keysight use Only", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "U", "SequenceAnalyzer Application MS - Internal Keysight use Only", "1.000", enhInfo);
 
             // There is no AddEnhancementFeatures call, so no separate enhancement licenses are
             // registered for 9065, only the end-of-support version licenses.
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "SequenceAnalyzer Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "SequenceAnalyzer Application", enhInfo);
 
         }
     }

@@ -27,7 +27,7 @@ namespace Agilent.SA.PhysicalLicenses
                     PhysicalLicenseOS.MXA);
 
             // 9082, its permanent enhancements, feature number, model based eos version
-            const string ceph = "9082";
+            const string appModel = "9082";
 
             // Level B appears three times: alone with 0, and paired with "A" and "B" at 1 and 2.
             // Levels C, D and E all carry 2, the same value as the B/B pair.
@@ -44,17 +44,17 @@ namespace Agilent.SA.PhysicalLicenses
                     });
 
             // 9082A-1 TDD Application
-            AddModelBasedMulitTierFeatureWithOptionCombos(ceph, "1", "TDD LTE Application", "1.000", enhInfo,
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "1", "TDD LTE Application", "1.000", enhInfo,
                 PhysLicNamingConventions.GenerationStdBCSet);
             // 9082 - 2 LTE-A TDD Application
-            AddModelBasedMulitTierFeatureWithOptionCombos(ceph, "2", "LTE-A TDD Application", "1.000", enhInfo,
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "LTE-A TDD Application", "1.000", enhInfo,
                 PhysLicNamingConventions.GenerationStdBCSet);
 
             // Permanent and Temporary to Permanent Enhancements
-            AddEnhancementFeatures(ceph, enhInfo);
+            AddEnhancementFeatures(appModel, enhInfo);
 
             // Model based eos version licenses
-            AddModelBasedEosVersionFeatureWithOptionCombos(ceph,
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel,
                 "LTE-A TDD Application", enhInfo);
 
             // "N6165 LTE-A TDD UL Enhanced Analysis"

@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9079";
+            const string appModel = "9079";
 
             // Level A pairs with A, B and C at 1, 2 and 3. C, D and E all carry 3, matching the
             // highest pairing, so the table tops out at 3.
@@ -29,17 +29,17 @@ namespace Agilent.SA.PhysicalLicenses
 
             // 9079-2
             AddModelBasedMulitTierFeatureWithOptionCombos
-                (cephLevel, "2", "Tdscdma+HSDPA Application", "1.000", enhInfo);
+                (appModel, "2", "Tdscdma+HSDPA Application", "1.000", enhInfo);
 
             // 9079-1
             AddModelBasedMulitTierFeatureWithOptionCombos
-                (cephLevel, "1", "Tdscdma Application", "1.000", enhInfo);
+                (appModel, "1", "Tdscdma Application", "1.000", enhInfo);
 
             // Enhancement features are added after the tiered options, once each tier is
             // registered, using the same enhInfo.
-            AddEnhancementFeatures(cephLevel, enhInfo);
+            AddEnhancementFeatures(appModel, enhInfo);
 
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "Tdscdma Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "Tdscdma Application", enhInfo);
         }
     }
 }

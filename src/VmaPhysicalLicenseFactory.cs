@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9054";
+            const string appModel = "9054";
 
             // Only levels C and E exist here, matching the C-only and E-only generation sets used
             // below.
@@ -21,15 +21,15 @@ namespace Agilent.SA.PhysicalLicenses
                     new EnhancementLevelEntry("E",0,null,null),
                 });
             // Digital Demod
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "1", "VMA Digital Demod Application",
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "1", "VMA Digital Demod Application",
                 "1.000", enhInfo, PhysLicNamingConventions.GenerationStdJustCSet);
 
             // Digital Demod
-            AddModelBasedEosVersTierFeatWithOptCombos(cephLevel, "Digital Demod VMA Application", "0", enhInfo,
+            AddModelBasedEosVersTierFeatWithOptCombos(appModel, "Digital Demod VMA Application", "0", enhInfo,
                 PhysLicNamingConventions.GenerationStdJustESet);
 
             // Custom OFDM
-            AddModelBasedEosVersTierFeatWithOptCombos(cephLevel, "Custom OFDM VMA Application", "1",
+            AddModelBasedEosVersTierFeatWithOptCombos(appModel, "Custom OFDM VMA Application", "1",
                 enhInfo, PhysLicNamingConventions.GenerationStdJustESet);
         }
     }

@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9077";
+            const string appModel = "9077";
 
             // Both A and B pair with A at 1 and with B at 2. C, D and E alone carry 2.
             EnhancementInfo enhInfo = new EnhancementInfo(
@@ -26,51 +26,51 @@ namespace Agilent.SA.PhysicalLicenses
                     });
 
             // 9077-2
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "2", "Wlan Application with 11a/b/g", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "Wlan Application with 11a/b/g", "1.000", enhInfo);
 
             // 9077-3
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "3", "Wlan Application with 11n 20M/40M", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "3", "Wlan Application with 11n 20M/40M", "1.000", enhInfo);
 
             // 9077-4
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "4", "Wlan Application with 11ac 20M/40M/80M/160M", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "4", "Wlan Application with 11ac 20M/40M/80M/160M", "1.000", enhInfo);
 
             // 9077-5 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "5", "Wlan Application with List Sequence", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "5", "Wlan Application with List Sequence", "1.000", enhInfo);
 
             // 9077-6 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "6", "Wlan Application with 11ah", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "6", "Wlan Application with 11ah", "1.000", enhInfo);
 
             // 9077-7
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "7", "Wlan Application with 11af", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "7", "Wlan Application with 11af", "1.000", enhInfo);
 
             // 9077-8 11ax option
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "8", "Wlan Application with 11ax", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "8", "Wlan Application with 11ax", "1.000", enhInfo);
 
             // 9077-M 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "M", "Wlan 11ax OFDMA Measurement", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "M", "Wlan 11ax OFDMA Measurement", "1.000", enhInfo);
 
             // 9077-Y 
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "Y", "Wlan Multi-Measurement EVM", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "Y", "Wlan Multi-Measurement EVM", "1.000", enhInfo);
            
             // 9077-K
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "K", "Wlan Combined Stream MIMO Measurements", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "K", "Wlan Combined Stream MIMO Measurements", "1.000", enhInfo);
 
             // 9077-W
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "W", "Wlan 802.11ac Wave2 Measurement", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "W", "Wlan 802.11ac Wave2 Measurement", "1.000", enhInfo);
 
             // 9077-H
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "H", "WLAN 802.11ac 1024 QAM Measurements", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "H", "WLAN 802.11ac 1024 QAM Measurements", "1.000", enhInfo);
            
             // 9077-V
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "V", "WLAN 802.11 ac 80+80 Measurement (for EXM 2.0 HW)", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "V", "WLAN 802.11 ac 80+80 Measurement (for EXM 2.0 HW)", "1.000", enhInfo);
 
             // One call registers enhancement licenses for all the tiers above. A tier added later
             // must go before it to share the same ordering.
-            AddEnhancementFeatures(cephLevel, enhInfo);
+            AddEnhancementFeatures(appModel, enhInfo);
 
             // The version-license name "WLAN Application" differs in case from the tier names,
             // which use "Wlan".
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "WLAN Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "WLAN Application", enhInfo);
 
         }
     }

@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9073";
+            const string appModel = "9073";
 
             // A pairs with A through E at 1 to 5. B alone sits at 4, and C, D and E alone sit at
             // 5. Any new pairing should keep within this 1-to-5 range.
@@ -30,21 +30,21 @@ namespace Agilent.SA.PhysicalLicenses
                     });
 
             // 9073-2
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "2", "WCDMA+HSDPA Application", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "WCDMA+HSDPA Application", "1.000", enhInfo);
 
             // 9073-1
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "1", "WCDMA Application", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "1", "WCDMA Application", "1.000", enhInfo);
 
             // 9073-3
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "3", "WCDMA HSPA Plus Application", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "3", "WCDMA HSPA Plus Application", "1.000", enhInfo);
 
             // 9073-X
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "X", "WCDMA+FCMA Application", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "X", "WCDMA+FCMA Application", "1.000", enhInfo);
 
             // Registers enhancement licenses from the same table used by all four tiers above.
-            AddEnhancementFeatures(cephLevel, enhInfo);
+            AddEnhancementFeatures(appModel, enhInfo);
 
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "WCDMA Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "WCDMA Application", enhInfo);
 
         }
     }

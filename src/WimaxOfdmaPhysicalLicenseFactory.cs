@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9075";
+            const string appModel = "9075";
 
             EnhancementInfo enhInfo = new EnhancementInfo(
                 "WiMAX-OFDMA Application Enhancements",
@@ -23,10 +23,10 @@ namespace Agilent.SA.PhysicalLicenses
                 });
 
             // 9075-2
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "2", "WiMAX-OFDMA Application", "1.000", enhInfo);
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "WiMAX-OFDMA Application", "1.000", enhInfo);
 
             // With no AddEnhancementFeatures call, only version licenses derive from enhInfo here.
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "WiMAX-OFDMA Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "WiMAX-OFDMA Application", enhInfo);
 
 
         }

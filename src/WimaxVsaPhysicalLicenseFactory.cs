@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "6148";
+            const string appModel = "6148";
 
             EnhancementInfo enhInfo = new EnhancementInfo(
                 "VSA WiMAX Application Enhancements",
@@ -25,12 +25,12 @@ namespace Agilent.SA.PhysicalLicenses
             AddCommonGpVsaFeatures();
 
             // 6148C-2 (GP VSA BW down to 10 MHz, BW Extension licenses)
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "2", "VSA WiMAX Application", "1.000", enhInfo,
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "VSA WiMAX Application", "1.000", enhInfo,
                 PhysLicNamingConventions.GenerationACSet);
 
             // Version licenses use the default generation set, while tier "2" above is restricted
             // to GenerationACSet.
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "VSA WiMAX Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "VSA WiMAX Application", enhInfo);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Agilent.SA.PhysicalLicenses
     {
         protected override void PopulateLicenseList()
         {
-            const string cephLevel = "9084";
+            const string appModel = "9084";
 
             // Level A pairs with A at 1, and B through E carry 1 as well, so every level has that
             // value.
@@ -25,17 +25,17 @@ namespace Agilent.SA.PhysicalLicenses
                     });
 
             // 9084-1 ZigBee Applicaion is refreshed
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "1", "ZigBee Application", "1.000");
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "1", "ZigBee Application", "1.000");
             // 9084-2 Z-Wave Application is refreshed
-            AddModelBasedMulitTierFeatureWithOptionCombos(cephLevel, "2", "Z-Wave Application", "1.000");
+            AddModelBasedMulitTierFeatureWithOptionCombos(appModel, "2", "Z-Wave Application", "1.000");
 
             // The tier calls above pass no enhInfo, so enhInfo reaches only the enhancement and
             // version licenses.
-            AddEnhancementFeatures(cephLevel, enhInfo);
+            AddEnhancementFeatures(appModel, enhInfo);
 
             // The version licenses are named "Short Range Comms Application", not after either
             // tier.
-            AddModelBasedEosVersionFeatureWithOptionCombos(cephLevel, "Short Range Comms Application", enhInfo);
+            AddModelBasedEosVersionFeatureWithOptionCombos(appModel, "Short Range Comms Application", enhInfo);
 
 
         }
