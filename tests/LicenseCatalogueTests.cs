@@ -5,7 +5,7 @@ using Xunit;
 namespace Agilent.SA.PhysicalLicenses.Tests
 {
     /// <summary>
-    /// One test per job of the catalogue: each creates a real factory and reads its LicenseList,
+    /// One test per rule of the catalogue: each creates a real factory and reads its LicenseList,
     /// as the host does.
     /// </summary>
     public class LicenseCatalogueTests
